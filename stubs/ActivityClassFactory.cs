@@ -22,7 +22,6 @@ namespace Interop.INTERCEPTACTIVITYLib
 	{
 		const int CLSCTX_LOCAL_SERVER = 4;
 		const int REGCLS_MULTIPLEUSE = 1;
-		const int CLASS_E_NOAGGREGATION = unchecked((int)0x80040110);
 
 		[DllImport("ole32.dll")]
 		static extern int CoRegisterClassObject([In] ref Guid rclsid, [MarshalAs(UnmanagedType.IUnknown)] object pUnk, int dwClsContext, int flags, out int lpdwRegister);
@@ -39,9 +38,6 @@ namespace Interop.INTERCEPTACTIVITYLib
 
 		public int CreateInstance(IntPtr pUnkOuter, ref Guid riid, out IntPtr ppvObject)
 		{
-			ppvObject = IntPtr.Zero;
-			if (pUnkOuter != IntPtr.Zero)
-				return CLASS_E_NOAGGREGATION;
 			IntPtr unknown = Marshal.GetIUnknownForObject(new ActivityStandIn());
 			try
 			{
