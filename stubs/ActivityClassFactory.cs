@@ -14,7 +14,7 @@ namespace Interop.INTERCEPTACTIVITYLib
 		int CreateInstance(IntPtr pUnkOuter, ref Guid riid, out IntPtr ppvObject);
 
 		[PreserveSig]
-		int LockServer(bool fLock);
+		int LockServer([MarshalAs(UnmanagedType.Bool)] bool fLock);
 	}
 
 	[ComVisible(true), ClassInterface(ClassInterfaceType.None)]
